@@ -4,6 +4,7 @@ using Macro;
 
 namespace MacroRec {
 	public partial class frmRec : System.Windows.Forms.Form {
+		private MacroUtil mac;
 	
 		public frmRec(){
 			InitializeComponent();
