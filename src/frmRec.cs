@@ -44,7 +44,7 @@ namespace MacroRec {
 			}
 
 			// A closed recorder may still be returned, only disposed.
-			if((w as Form).IsDisposed){
+			if(w.IsDisposed){
 				this.Close();
 				return;
 			}
